@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using NUnit.Framework;
@@ -13,6 +14,7 @@ namespace AppIconMaker.Tests
 	{
 		string m_dir;
 		IconResizerForm m_form;
+		System.Windows.Forms.Timer m_timer = new System.Windows.Forms.Timer { Interval = 50 };
 
 		[SetUp]
 		public void SetUp ()
@@ -26,6 +28,7 @@ namespace AppIconMaker.Tests
 		[TearDown]
 		public void TearDown ()
 		{
+			m_timer.Dispose ();
 			m_form.Close ();
 			Directory.Delete (m_dir, true);
 		}
@@ -45,6 +48,27 @@ namespace AppIconMaker.Tests
 			}
 		}
 
+		// Runs act on the next form that opens over the main one, such as a dialog or message box.
+		void OnDialog (Action<Form> act)
+		{
+			m_timer.Dispose ();
+			m_timer = new System.Windows.Forms.Timer { Interval = 50 };
+			m_timer.Tick += (s, e) =>
+				{
+					Form dialog = Application.OpenForms.Cast<Form> ().FirstOrDefault (f => f != m_form);
+					if (dialog == null)
+						return;
+					m_timer.Stop ();
+					act (dialog);
+				};
+			m_timer.Start ();
+		}
+
+		static void PressOK (Form dialog)
+		{
+			dialog.Controls.OfType<Button> ().First (b => b.Text == "OK" || b.Text == "Open").PerformClick ();
+		}
+
 		// A red square whose top-left fifth is transparent.
 		string MakeInput ()
 		{
@@ -60,8 +84,10 @@ namespace AppIconMaker.Tests
 			return path;
 		}
 
-		Label CreateIcons (string input, string output)
+		Label CreateIcons (string input, string output, params string[] uncheck)
 		{
+			foreach (string name in uncheck)
+				Find<CheckBox> (name).Checked = false;
 			Find<TextBox> ("m_inputFile").Text = input;
 			Find<TextBox> ("m_outputDir").Text = output;
 			Label status = Find<Label> ("m_progressStage");
@@ -75,6 +101,7 @@ namespace AppIconMaker.Tests
 		public void CreateIconsWritesEveryIcon ()
 		{
 			string output = Path.Combine (m_dir, "out");
+			Find<Panel> ("m_backgroundColour").BackColor = Color.Blue;
 			Assert.AreEqual ("Completed.", CreateIcons (MakeInput (), output).Text);
 
 			string[] expected =
@@ -100,6 +127,114 @@ namespace AppIconMaker.Tests
 				using (Image img = Image.FromFile (Path.Combine (output, parts [0] + ".png")))
 					Assert.AreEqual (parts [1], img.Width + "x" + img.Height, parts [0]);
 			}
+
+			// iOS is flattened onto the background; Android keeps the source's transparent corner.
+			Assert.AreEqual (Color.Blue.ToArgb (), Pixel (output, "ios/icon-60", 0, 0).ToArgb ());
+			Assert.AreEqual (0, Pixel (output, "android/icon-mdpi", 0, 0).A);
+			// The 130x130 square is centred in 130x202, starting at row 36 (row 35 takes a blend of its edge).
+			Assert.AreEqual (0, Pixel (output, "windows-phone/IconImage", 65, 34).A);
+			Assert.AreNotEqual (0, Pixel (output, "windows-phone/IconImage", 65, 36).A);
+		}
+
+		static Color Pixel (string output, string icon, int x, int y)
+		{
+			using (Bitmap bmp = new Bitmap (Path.Combine (output, icon + ".png")))
+				return bmp.GetPixel (x, y);
+		}
+
+		[Test]
+		public void CreateIconsOnlyForCheckedPlatforms ()
+		{
+			string output = Path.Combine (m_dir, "out");
+			Assert.AreEqual ("Completed.", CreateIcons (MakeInput (), output, "m_ios", "m_winPhone").Text);
+			CollectionAssert.AreEquivalent (new[] { "android", "windows-desktop" },
+				Directory.GetDirectories (output).Select (Path.GetFileName));
+		}
+
+		[Test]
+		public void NoPlatformCheckedWritesNothing ()
+		{
+			string output = Path.Combine (m_dir, "out");
+			Label status = CreateIcons (MakeInput (), output, "m_android", "m_ios", "m_winPhone", "m_winDesktop");
+			Assert.AreEqual ("Nothing to do (please select a platform above).", status.Text);
+			Assert.IsFalse (Directory.Exists (output));
+		}
+
+		[Test]
+		public void EmptyOutputFolderStopsWithMessage ()
+		{
+			string title = null;
+			OnDialog (box => { title = box.Text; box.Close (); });
+			Find<TextBox> ("m_outputDir").Text = " ";
+			Find<Button> ("m_go").PerformClick ();
+			Assert.AreEqual ("Unable To Create Icons", title);
+			Assert.IsFalse (Find<ProgressBar> ("m_progressPercent").Visible);
+			Assert.AreEqual ("", Find<Label> ("m_progressStage").Text);
+		}
+
+		[Test]
+		public void InputThatIsNotAnImageShowsError ()
+		{
+			string input = Path.Combine (m_dir, "input.png");
+			File.WriteAllText (input, "not an image");
+			Label status = CreateIcons (input, Path.Combine (m_dir, "out"));
+			StringAssert.StartsWith ("An error occurred.", status.Text);
+			Assert.AreEqual (Color.DarkRed, status.ForeColor);
+		}
+
+		[Test]
+		public void SelectButtonsShowTheChoice ()
+		{
+			OpenFileDialog input = Dialog<OpenFileDialog> ("m_input");
+			input.FileName = MakeInput ();
+			OnDialog (PressOK);
+			Find<Button> ("m_selectInput").PerformClick ();
+			Assert.AreEqual (input.FileName, Find<TextBox> ("m_inputFile").Text);
+
+			Dialog<FolderBrowserDialog> ("m_output").SelectedPath = m_dir;
+			OnDialog (PressOK);
+			Find<Button> ("m_selectOutput").PerformClick ();
+			Assert.AreEqual (m_dir, Find<TextBox> ("m_outputDir").Text);
+
+			// Both the Select... button and a click on the swatch open the colour dialog.
+			Panel swatch = Find<Panel> ("m_backgroundColour");
+			ChooseColour (Color.FromArgb (10, 20, 30), () => Find<Button> ("m_selectColour").PerformClick ());
+			ChooseColour (Color.FromArgb (40, 50, 60), () => typeof (Control).GetMethod ("OnClick",
+				BindingFlags.NonPublic | BindingFlags.Instance).Invoke (swatch, new object[] { EventArgs.Empty }));
+		}
+
+		void ChooseColour (Color colour, Action click)
+		{
+			Dialog<ColorDialog> ("m_background").Color = colour;
+			OnDialog (PressOK);
+			click ();
+			Assert.AreEqual (colour.ToArgb (), Find<Panel> ("m_backgroundColour").BackColor.ToArgb ());
+		}
+
+		T Dialog<T> (string field)
+		{
+			return (T)typeof (IconResizerForm).GetField (field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue (m_form);
+		}
+
+		[Test]
+		public void ChoicesAreKeptBetweenRuns ()
+		{
+			string input = Path.Combine (m_dir, "input.png");
+			Random random = new Random ();
+			Color colour = Color.FromArgb (random.Next (256), random.Next (256), random.Next (256));
+			Find<TextBox> ("m_inputFile").Text = input;
+			Find<TextBox> ("m_outputDir").Text = m_dir;
+			Find<Panel> ("m_backgroundColour").BackColor = colour;
+			m_form.Close ();
+
+			object settings = typeof (IconResizerForm).Assembly.GetType ("AppIconMaker.Properties.Settings")
+				.GetProperty ("Default").GetValue (null, null);
+			settings.GetType ().GetMethod ("Reload").Invoke (settings, null);
+			m_form = new IconResizerForm ();
+			m_form.Show ();
+			Assert.AreEqual (input, Find<TextBox> ("m_inputFile").Text);
+			Assert.AreEqual (m_dir, Find<TextBox> ("m_outputDir").Text);
+			Assert.AreEqual (colour.ToArgb (), Find<Panel> ("m_backgroundColour").BackColor.ToArgb ());
 		}
 	}
 }
