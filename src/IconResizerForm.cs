@@ -165,8 +165,11 @@ namespace AppIconMaker
 						// Selected platforms [0] = Android, [1] = iOS, [2] = Windows Phone, [3] = Windows
 						var values = (bool[])((object[])args.Argument)[0];
 						// This layout must match the array passed to RunWorkerAsync: one bool per
-						// platform in checkbox order, then the colour.
+						// platform in checkbox order, then the colour, the input file and the output
+						// folder.
 						Color background = (Color)((object[])args.Argument)[1];
+						string inputFile = (string)((object[])args.Argument)[2];
+						string outputDir = (string)((object[])args.Argument)[3];
 
 						// This check must stay ahead of totalImages, which divides every progress
 						// report. With no platform selected it would be zero.
@@ -176,7 +179,7 @@ namespace AppIconMaker
 							return;
 						}
 
-						Image img = Image.FromFile (m_inputFile.Text);
+						Image img = Image.FromFile (inputFile);
 
 						int nProgress = 0;
 						int totalImages = (values [0] ? android.Length : 0) +
@@ -189,7 +192,7 @@ namespace AppIconMaker
 							foreach (var icon in android)
 							{
 								SaveResizedImage (img, icon.Width, icon.Height,
-									Path.Combine (m_outputDir.Text, "android", icon.Filename + ".png"),
+									Path.Combine (outputDir, "android", icon.Filename + ".png"),
 									icon.Transparency ? (Color?)null : background);
 								// The pre-increment reports after each save, so the last report is
 								// exactly 100. With Android alone (7 icons), the first is 1*100/7
@@ -203,7 +206,7 @@ namespace AppIconMaker
 							foreach (var icon in iOS)
 							{
 								SaveResizedImage (img, icon.Width, icon.Height,
-									Path.Combine (m_outputDir.Text, "ios", icon.Filename + ".png"),
+									Path.Combine (outputDir, "ios", icon.Filename + ".png"),
 									icon.Transparency ? (Color?)null : background);
 								bw.ReportProgress (++nProgress * 100 / totalImages, "Creating iOS icons...");
 							}
@@ -214,7 +217,7 @@ namespace AppIconMaker
 							foreach (var icon in winPhone)
 							{
 								SaveResizedImage (img, icon.Width, icon.Height,
-									Path.Combine (m_outputDir.Text, "windows-phone", icon.Filename + ".png"),
+									Path.Combine (outputDir, "windows-phone", icon.Filename + ".png"),
 									icon.Transparency ? (Color?)null : background);
 								bw.ReportProgress (++nProgress * 100 / totalImages, "Creating Windows Phone icons...");
 							}
@@ -225,7 +228,7 @@ namespace AppIconMaker
 							foreach (var icon in winDesktop)
 							{
 								SaveResizedImage(img, icon.Width, icon.Height,
-									Path.Combine(m_outputDir.Text, "windows-desktop", icon.Filename + ".png"),
+									Path.Combine(outputDir, "windows-desktop", icon.Filename + ".png"),
 									icon.Transparency ? (Color?)null : background);
 								bw.ReportProgress (++nProgress * 100 / totalImages, "Creating Windows Desktop icons...");
 							}
@@ -270,7 +273,9 @@ namespace AppIconMaker
 						m_winPhone.Checked,
 						m_winDesktop.Checked
 					},
-					m_backgroundColour.BackColor
+					m_backgroundColour.BackColor,
+					m_inputFile.Text,
+					m_outputDir.Text
 				});
 		}
 

@@ -102,6 +102,13 @@ namespace AppIconMaker.Tests
 		{
 			string output = Path.Combine (m_dir, "out");
 			Find<Panel> ("m_backgroundColour").BackColor = Color.Blue;
+			// Editing the output folder while icons are made does not move the remaining icons.
+			Label status = Find<Label> ("m_progressStage");
+			status.TextChanged += (s, e) =>
+				{
+					if (status.Text.StartsWith ("Creating"))
+						Find<TextBox> ("m_outputDir").Text = m_dir;
+				};
 			Assert.AreEqual ("Completed.", CreateIcons (MakeInput (), output).Text);
 
 			string[] expected =
