@@ -70,29 +70,29 @@ namespace AppIconMaker
 			// Without a background, the 32bpp ARGB bitmap starts fully transparent. With one, the
 			// RGB format has no alpha, so the cleared colour shows wherever the source is
 			// transparent.
-			Bitmap outBitmap = new Bitmap (width, height,
-				cBackground.HasValue ? PixelFormat.Format32bppRgb : PixelFormat.Format32bppArgb);
-
-			using (Graphics g = Graphics.FromImage (outBitmap))
+			using (Bitmap outBitmap = new Bitmap (width, height,
+				cBackground.HasValue ? PixelFormat.Format32bppRgb : PixelFormat.Format32bppArgb))
 			{
-				if (cBackground.HasValue)
-					g.Clear (cBackground.Value);
+				using (Graphics g = Graphics.FromImage (outBitmap))
+				{
+					if (cBackground.HasValue)
+						g.Clear (cBackground.Value);
 
-				// The source is always drawn as a centred square with the shorter side, so a
-				// non-square source is squashed. For 130x202 the square is 130 and is drawn at (0,
-				// 36).
-				int minSize = Math.Min (width, height);
-				g.DrawImage (img,
-					(width - minSize) / 2, (height - minSize) / 2, minSize, minSize);
+					// The source is always drawn as a centred square with the shorter side, so a
+					// non-square source is squashed. For 130x202 the square is 130 and is drawn at (0,
+					// 36).
+					int minSize = Math.Min (width, height);
+					g.DrawImage (img,
+						(width - minSize) / 2, (height - minSize) / 2, minSize, minSize);
+				}
+
+				string directory = Path.GetDirectoryName (filename);
+
+				if (!Directory.Exists (directory))
+					Directory.CreateDirectory (directory);
+
+				outBitmap.Save (filename, ImageFormat.Png);
 			}
-
-			string directory = Path.GetDirectoryName (filename);
-
-			if (!Directory.Exists (directory))
-				Directory.CreateDirectory (directory);
-
-			outBitmap.Save (filename, ImageFormat.Png);
-			outBitmap.Dispose ();
 		}
 
 		void OnClickGo (object sender, EventArgs e)
@@ -179,58 +179,59 @@ namespace AppIconMaker
 							return;
 						}
 
-						Image img = Image.FromFile (inputFile);
-
-						int nProgress = 0;
-						int totalImages = (values [0] ? android.Length : 0) +
-						                 (values [1] ? iOS.Length : 0) +
-						                 (values [2] ? winPhone.Length : 0) +
-						                 (values [3] ? winDesktop.Length : 0);
-
-						if (values [0])
+						using (Image img = Image.FromFile (inputFile))
 						{
-							foreach (var icon in android)
+							int nProgress = 0;
+							int totalImages = (values [0] ? android.Length : 0) +
+							                 (values [1] ? iOS.Length : 0) +
+							                 (values [2] ? winPhone.Length : 0) +
+							                 (values [3] ? winDesktop.Length : 0);
+
+							if (values [0])
 							{
-								SaveResizedImage (img, icon.Width, icon.Height,
-									Path.Combine (outputDir, "android", icon.Filename + ".png"),
-									icon.Transparency ? (Color?)null : background);
-								// The pre-increment reports after each save, so the last report is
-								// exactly 100. With Android alone (7 icons), the first is 1*100/7
-								// = 14.
-								bw.ReportProgress (++nProgress * 100 / totalImages, "Creating Android icons...");
+								foreach (var icon in android)
+								{
+									SaveResizedImage (img, icon.Width, icon.Height,
+										Path.Combine (outputDir, "android", icon.Filename + ".png"),
+										icon.Transparency ? (Color?)null : background);
+									// The pre-increment reports after each save, so the last report is
+									// exactly 100. With Android alone (7 icons), the first is 1*100/7
+									// = 14.
+									bw.ReportProgress (++nProgress * 100 / totalImages, "Creating Android icons...");
+								}
 							}
-						}
 
-						if (values [1])
-						{
-							foreach (var icon in iOS)
+							if (values [1])
 							{
-								SaveResizedImage (img, icon.Width, icon.Height,
-									Path.Combine (outputDir, "ios", icon.Filename + ".png"),
-									icon.Transparency ? (Color?)null : background);
-								bw.ReportProgress (++nProgress * 100 / totalImages, "Creating iOS icons...");
+								foreach (var icon in iOS)
+								{
+									SaveResizedImage (img, icon.Width, icon.Height,
+										Path.Combine (outputDir, "ios", icon.Filename + ".png"),
+										icon.Transparency ? (Color?)null : background);
+									bw.ReportProgress (++nProgress * 100 / totalImages, "Creating iOS icons...");
+								}
 							}
-						}
 
-						if (values [2])
-						{
-							foreach (var icon in winPhone)
+							if (values [2])
 							{
-								SaveResizedImage (img, icon.Width, icon.Height,
-									Path.Combine (outputDir, "windows-phone", icon.Filename + ".png"),
-									icon.Transparency ? (Color?)null : background);
-								bw.ReportProgress (++nProgress * 100 / totalImages, "Creating Windows Phone icons...");
+								foreach (var icon in winPhone)
+								{
+									SaveResizedImage (img, icon.Width, icon.Height,
+										Path.Combine (outputDir, "windows-phone", icon.Filename + ".png"),
+										icon.Transparency ? (Color?)null : background);
+									bw.ReportProgress (++nProgress * 100 / totalImages, "Creating Windows Phone icons...");
+								}
 							}
-						}
 
-						if (values[3])
-						{
-							foreach (var icon in winDesktop)
+							if (values[3])
 							{
-								SaveResizedImage(img, icon.Width, icon.Height,
-									Path.Combine(outputDir, "windows-desktop", icon.Filename + ".png"),
-									icon.Transparency ? (Color?)null : background);
-								bw.ReportProgress (++nProgress * 100 / totalImages, "Creating Windows Desktop icons...");
+								foreach (var icon in winDesktop)
+								{
+									SaveResizedImage(img, icon.Width, icon.Height,
+										Path.Combine(outputDir, "windows-desktop", icon.Filename + ".png"),
+										icon.Transparency ? (Color?)null : background);
+									bw.ReportProgress (++nProgress * 100 / totalImages, "Creating Windows Desktop icons...");
+								}
 							}
 						}
 					}
