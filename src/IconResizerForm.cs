@@ -163,7 +163,7 @@ namespace AppIconMaker
 						};
 
 						// Selected platforms [0] = Android, [1] = iOS, [2] = Windows Phone, [3] = Windows
-						var values = (bool[])((object[])args.Argument)[0];
+						var platforms = (bool[])((object[])args.Argument)[0];
 						// This layout must match the array passed to RunWorkerAsync: one bool per
 						// platform in checkbox order, then the colour, the input file and the output
 						// folder.
@@ -173,7 +173,7 @@ namespace AppIconMaker
 
 						// This check must stay ahead of totalImages, which divides every progress
 						// report. With no platform selected it would be zero.
-						if (values.All (b => !b))
+						if (platforms.All (b => !b))
 						{
 							args.Result = "Nothing to do (please select a platform above).";
 							return;
@@ -182,12 +182,12 @@ namespace AppIconMaker
 						using (Image img = Image.FromFile (inputFile))
 						{
 							int nProgress = 0;
-							int totalImages = (values [0] ? android.Length : 0) +
-							                 (values [1] ? iOS.Length : 0) +
-							                 (values [2] ? winPhone.Length : 0) +
-							                 (values [3] ? winDesktop.Length : 0);
+							int totalImages = (platforms [0] ? android.Length : 0) +
+							                 (platforms [1] ? iOS.Length : 0) +
+							                 (platforms [2] ? winPhone.Length : 0) +
+							                 (platforms [3] ? winDesktop.Length : 0);
 
-							if (values [0])
+							if (platforms [0])
 							{
 								foreach (var icon in android)
 								{
@@ -201,7 +201,7 @@ namespace AppIconMaker
 								}
 							}
 
-							if (values [1])
+							if (platforms [1])
 							{
 								foreach (var icon in iOS)
 								{
@@ -212,7 +212,7 @@ namespace AppIconMaker
 								}
 							}
 
-							if (values [2])
+							if (platforms [2])
 							{
 								foreach (var icon in winPhone)
 								{
@@ -223,7 +223,7 @@ namespace AppIconMaker
 								}
 							}
 
-							if (values[3])
+							if (platforms[3])
 							{
 								foreach (var icon in winDesktop)
 								{
