@@ -36,9 +36,7 @@ namespace AppIconMaker
 
 		void OnClickSelectOutput (object sender, EventArgs e)
 		{
-			DialogResult dr = m_output.ShowDialog (this);
-
-			if (dr == System.Windows.Forms.DialogResult.OK)
+			if (m_output.ShowDialog (this) == DialogResult.OK)
 			{
 				m_outputDir.Text = m_output.SelectedPath;
 			}
@@ -46,9 +44,7 @@ namespace AppIconMaker
 
 		void OnClickSelectInput (object sender, EventArgs e)
 		{
-			DialogResult dr = m_input.ShowDialog (this);
-
-			if (dr == DialogResult.OK)
+			if (m_input.ShowDialog (this) == DialogResult.OK)
 			{
 				m_inputFile.Text = m_input.FileName;
 			}
